@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Xml;
 
 namespace EquipmentDesigner
@@ -30,10 +31,10 @@ namespace EquipmentDesigner
 			}
 			XmlAttribute m = n.Attributes["m"];
 			if(m == null) throw new Exception("No m attribute of " + parentNode.Name + "/" + nodeName);
-			m_m = Double.Parse(m.Value);
+			m_m = Double.Parse(m.Value, CultureInfo.InvariantCulture);
 			XmlAttribute c = n.Attributes["c"];
 			if(c == null) throw new Exception("No c attribute of " + parentNode.Name + "/" + nodeName);
-			m_c = Double.Parse(c.Value);
+			m_c = Double.Parse(c.Value, CultureInfo.InvariantCulture);
 		}
 
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using System.Xml;
@@ -158,6 +159,25 @@ namespace EquipmentDesigner.Tests
 			Assert.Equal("error", Find("m_labelWeaponCost").Text);
 			Assert.Equal("error", Find("m_labelTotalCost").Text);
 			Assert.Equal("$11", Find("m_labelEngineCost").Text);
+		}
+
+		[Fact]
+		public void ConfigDecimalsReadTheSameWhereTheDecimalSeparatorIsAComma()
+		{
+			UseConfig(config => ((XmlElement)config.SelectSingleNode("/*/equipment/engine/topspeed")).SetAttribute("c", "5.5"));
+			CultureInfo culture = CultureInfo.CurrentCulture;
+			CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				m_form = new FormMain();
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = culture;
+			}
+
+			// 100*2+5.5, shown with the player's own decimal separator.
+			Assert.Equal("$205,50", Find("m_labelEngineTopSpeedCost").Text);
 		}
 
 		[Fact]
