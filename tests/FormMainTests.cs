@@ -65,7 +65,7 @@ namespace EquipmentDesigner.Tests
 				{
 					XmlElement function = (XmlElement)config.SelectSingleNode("/*/equipment/" + part[0].ToLower() + "/" + part[i].ToLower());
 					double x = (double)Number(part[0], part[i]).Value;
-					double m = double.Parse(function.GetAttribute("m")), c = double.Parse(function.GetAttribute("c"));
+					double m = double.Parse(function.GetAttribute("m"), CultureInfo.InvariantCulture), c = double.Parse(function.GetAttribute("c"), CultureInfo.InvariantCulture);
 					double cost = function.GetAttribute("type") == "linear" ? m * x + c : m / x + c;
 					Assert.Equal("$" + cost.ToString("f2"), Find("m_label" + part[0] + part[i] + "Cost").Text);
 					partCost += cost;
