@@ -1354,7 +1354,7 @@ namespace EquipmentDesigner
 
 			// Engine
 			double engineCost = 0.0;
-			if( m_config.Engine.TopSpeed.Evaluate( (double)(double)m_numericUpDownEngineTopSpeed.Value, out value, out error ) )
+			if( m_config.Engine.TopSpeed.Evaluate( (double)m_numericUpDownEngineTopSpeed.Value, out value, out error ) )
 			{
 				m_labelEngineTopSpeedCost.Text = FormatCost( value );
 				engineCost += value;
@@ -1365,7 +1365,7 @@ namespace EquipmentDesigner
 				engineCost = double.NaN;
 			}
 
-			if( m_config.Engine.TurningSpeed.Evaluate( (double)(double)m_numericUpDownEngineTurningSpeed.Value, out value, out error ) )
+			if( m_config.Engine.TurningSpeed.Evaluate( (double)m_numericUpDownEngineTurningSpeed.Value, out value, out error ) )
 			{
 				m_labelEngineTurningSpeedCost.Text = FormatCost( value );
 				engineCost += value;
@@ -1389,7 +1389,7 @@ namespace EquipmentDesigner
 
 			// Sensor
 			double sensorCost = 0.0;
-			if( m_config.Sensor.Range.Evaluate( (double)(double)m_numericUpDownSensorRange.Value, out value, out error ) )
+			if( m_config.Sensor.Range.Evaluate( (double)m_numericUpDownSensorRange.Value, out value, out error ) )
 			{
 				m_labelSensorRangeCost.Text = FormatCost( value );
 				sensorCost += value;
@@ -1400,7 +1400,7 @@ namespace EquipmentDesigner
 				sensorCost = double.NaN;
 			}
 
-			if( m_config.Sensor.BeamWidth.Evaluate( (double)(double)m_numericUpDownSensorBeamWidth.Value, out value, out error ) )
+			if( m_config.Sensor.BeamWidth.Evaluate( (double)m_numericUpDownSensorBeamWidth.Value, out value, out error ) )
 			{
 				m_labelSensorBeamWidthCost.Text = FormatCost( value );
 				sensorCost += value;
@@ -1411,7 +1411,7 @@ namespace EquipmentDesigner
 				sensorCost = double.NaN;
 			}
 
-			if( m_config.Sensor.TurningSpeed.Evaluate( (double)(double)m_numericUpDownSensorTurningSpeed.Value, out value, out error ) )
+			if( m_config.Sensor.TurningSpeed.Evaluate( (double)m_numericUpDownSensorTurningSpeed.Value, out value, out error ) )
 			{
 				m_labelSensorTurningSpeedCost.Text = FormatCost( value );
 				sensorCost += value;
@@ -1435,7 +1435,7 @@ namespace EquipmentDesigner
 
 			// Battery
 			double batteryCost = 0.0;
-			if( m_config.Battery.Capacity.Evaluate( (double)(double)m_numericUpDownBatteryCapacity.Value, out value, out error ) )
+			if( m_config.Battery.Capacity.Evaluate( (double)m_numericUpDownBatteryCapacity.Value, out value, out error ) )
 			{
 				m_labelBatteryCapacityCost.Text = FormatCost( value );
 				batteryCost += value;
@@ -1551,7 +1551,7 @@ namespace EquipmentDesigner
 
 			// Solar Panel
 			double solarPanelCost = 0.0;
-			if( m_config.SolarPanel.Efficiency.Evaluate( (double)(double)m_numericUpDownSolarPanelEfficiency.Value, out value, out error ) )
+			if( m_config.SolarPanel.Efficiency.Evaluate( (double)m_numericUpDownSolarPanelEfficiency.Value, out value, out error ) )
 			{
 				m_labelSolarPanelEfficiencyCost.Text = FormatCost( value );
 				solarPanelCost += value;
